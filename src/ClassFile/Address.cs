@@ -210,15 +210,14 @@ namespace WindowsCcnaTester
 
             int setVal = 256 - subnet;
 
-            if (setVal < target)
-            {
-                return target;
-            }
-
-            var getVal = random.GetRandomValue(setVal, 254);
+            var getVal = setVal < target ? target : random.GetRandomValue(setVal, 254);
             if(getVal % setVal == 0)
             {
                 getVal++;
+            }
+            else if (getVal % setVal == setVal - 1)
+            {
+                getVal--;
             }
 
             return getVal;

@@ -59,6 +59,16 @@ namespace WindowsCcnaTester.Tests
             Assert.Equal(7, Address.GetSubnetNHost(252, 1, false));
         }
 
+        [Theory]
+        [InlineData(128)]  // ネットワークの値
+        [InlineData(127)]  // ブロードキャストの値
+        [InlineData(3)]    // ゼロブロックの中
+        public void RandomHostOctetIsAHostOutsideTheZeroBlock(int target)
+        {
+            var v = Address.GetCalcRandomHost(target, 248);
+            Assert.True(v >= 8 && v % 8 != 0 && v % 8 != 7, v.ToString());
+        }
+
         [Fact]
         public void AddressesEqualOnlyWhenEveryOctetMatches()
         {
