@@ -819,7 +819,7 @@ namespace WindowsCcnaTester
                                    };
 
                     //同一オクテット値を持つものはチェック対象外
-                    if (qIpLst.Exists(list => list.t3.Equals(list.t4))) { continue; }
+                    if (qIpLst.Exists(list => list.t3.Equals(hoge.t4))) { continue; }
                     if (qIpLst.Exists(list => list.t4.Equals(hoge.t4))) { continue; }
                     if (hoge.t3 == hoge.t4) { continue; }
                 }

@@ -187,12 +187,12 @@ namespace WindowsCcnaTester
 
             int setVal = 256 - subnet;
 
-            if (setVal > target)
+            if (setVal - 1 > target)
             {
                 return target;
             }
 
-            return random.GetRandomValue(1, setVal);
+            return random.GetRandomValue(1, setVal - 1);
         }
 
         public static int GetCalcRandomHost(int target,int subnet)

@@ -69,6 +69,15 @@ namespace WindowsCcnaTester.Tests
             Assert.True(v >= 8 && v % 8 != 0 && v % 8 != 7, v.ToString());
         }
 
+        [Theory]
+        [InlineData(7)]    // ゼロブロックのブロードキャストの値
+        [InlineData(100)]  // ゼロブロックの外
+        public void ZeroSubnetHostOctetIsAHostInsideTheZeroBlock(int target)
+        {
+            var v = Address.GetCalcZeroSubnetHost(target, 248);
+            Assert.True(v >= 1 && v <= 6, v.ToString());
+        }
+
         [Fact]
         public void AddressesEqualOnlyWhenEveryOctetMatches()
         {
