@@ -64,8 +64,7 @@ namespace WindowsCcnaTester
         /// <param name="e"></param>
         private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var sen = (sender as TabControl);
-            switch (sen.SelectedIndex)
+            switch ((sender as TabControl).SelectedIndex)
             {
                 case 1:
                     ClearQ1();
@@ -181,16 +180,16 @@ namespace WindowsCcnaTester
         private Address RandomSubnetToList()
         {
             //ネットワークマスク配列
-            List<int> hosefill = new List<int> {254, 252, 248, 240, 224, 192, 128};
+            List<int> maskOctets = new List<int> {254, 252, 248, 240, 224, 192, 128};
             Address addr = new Address();
             RandomClass rand = new RandomClass();
 
             //1～4のオクテット数を決定
             var randomNetwork = rand.GetRandomValue(0, 4);
             addr.t1 = 255;                                       //１オクテット
-            addr.t2 = (1 == randomNetwork) ? hosefill[rand.GetRandomValue(7)] : (1 > randomNetwork) ? 0 : 255; //２オクテット
-            addr.t3 = (2 == randomNetwork) ? hosefill[rand.GetRandomValue(7)] : (2 > randomNetwork) ? 0 : 255; //３オクテット
-            addr.t4 = (3 == randomNetwork) ? hosefill[rand.GetRandomValue(7)] : (3 > randomNetwork) ? 0 : 255; //４オクテット
+            addr.t2 = (1 == randomNetwork) ? maskOctets[rand.GetRandomValue(7)] : (1 > randomNetwork) ? 0 : 255; //２オクテット
+            addr.t3 = (2 == randomNetwork) ? maskOctets[rand.GetRandomValue(7)] : (2 > randomNetwork) ? 0 : 255; //３オクテット
+            addr.t4 = (3 == randomNetwork) ? maskOctets[rand.GetRandomValue(7)] : (3 > randomNetwork) ? 0 : 255; //４オクテット
 
             return addr;
         }
@@ -720,8 +719,8 @@ namespace WindowsCcnaTester
             for (int i = 0; i < 5; ++i)
             {
                 //最大取得可能ホスト数までのランダム値を取得。ただしたまに最大ホスト数を考慮しない
-                var parResult = rand.GetRandomValue(1, 3) == 1 ? rand.GetRandomValue(1, Convert.ToInt32(maximumGetHost)) : rand.GetRandomValue(1, Convert.ToInt32(Math.Pow(2, 4)));
-                qHostLst.Add(parResult);
+                var hostCount = rand.GetRandomValue(1, 3) == 1 ? rand.GetRandomValue(1, Convert.ToInt32(maximumGetHost)) : rand.GetRandomValue(1, Convert.ToInt32(Math.Pow(2, 4)));
+                qHostLst.Add(hostCount);
             }
 
             //ホスト数を設問にセット
@@ -743,13 +742,13 @@ namespace WindowsCcnaTester
             //算出ホスト数の台数分、IPアドレスをリストに投入する。
             while (true)
             {
-                Address hoge = null;
+                Address choice = null;
                 var optionInt = rand.GetRandomValue(1, 7);
                 #region リスト値のチェック
                 if (optionInt == 1)
                 {
                     //サブネットID（ネットワークアドレス）
-                    hoge = new Address()
+                    choice = new Address()
                                   {
                                       t1 = qNetworkID.t1,
                                       t2 = Address.GetCalcNetWork(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
@@ -761,7 +760,7 @@ namespace WindowsCcnaTester
                 else if (optionInt == 2)
                 {
                     //ブロードキャストアドレス
-                    hoge = new Address()
+                    choice = new Address()
                                    {
                                        t1 = qNetworkID.t1,
                                        t2 = Address.GetCalcBroadCast(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
@@ -773,7 +772,7 @@ namespace WindowsCcnaTester
                 else if (optionInt == 3 && subnetCidr >= 9 && subnetCidr <= 16)
                 {
                     //正解IPアドレスの範囲に被る場合 L:ネットワークアドレス
-                    hoge = new Address()
+                    choice = new Address()
                                    {
                                        t1 = qNetworkID.t1,
                                        t2 = Address.GetCalcNetWork(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
@@ -785,7 +784,7 @@ namespace WindowsCcnaTester
                 else if (optionInt == 4 && subnetCidr >= 9 && subnetCidr <= 16)
                 {
                     //正解IPアドレスの範囲に被る場合 L:ブロードキャストアドレス
-                    hoge = new Address()
+                    choice = new Address()
                                    {
                                        t1 = qNetworkID.t1,
                                        t2 = Address.GetCalcBroadCast(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
@@ -797,7 +796,7 @@ namespace WindowsCcnaTester
                 else if (optionInt == 5 && subnetCidr != 24 && subnetCidr != 16 && subnetCidr != 8)
                 {//不可とする
                     //ゼロサブネットのホスト ※CIDR値が8.16.24の場合は計算上ゼロサブネットが無いので除外条件をつける
-                    hoge = new Address()
+                    choice = new Address()
                                    {
                                        t1 = qNetworkID.t1,
                                        t2 = Address.GetCalcZeroSubnetHost(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
@@ -809,7 +808,7 @@ namespace WindowsCcnaTester
                 else
                 {
                     //上記以外のホストアドレス
-                    hoge = new Address()
+                    choice = new Address()
                                    {
                                        t1 = qNetworkID.t1,
                                        t2 = Address.GetCalcRandomHost(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
@@ -819,9 +818,9 @@ namespace WindowsCcnaTester
                                    };
 
                     //同一オクテット値を持つものはチェック対象外
-                    if (qIpLst.Exists(list => list.t3.Equals(hoge.t4))) { continue; }
-                    if (qIpLst.Exists(list => list.t4.Equals(hoge.t4))) { continue; }
-                    if (hoge.t3 == hoge.t4) { continue; }
+                    if (qIpLst.Exists(item => item.t3.Equals(choice.t4))) { continue; }
+                    if (qIpLst.Exists(item => item.t4.Equals(choice.t4))) { continue; }
+                    if (choice.t3 == choice.t4) { continue; }
                 }
 
 
@@ -830,13 +829,13 @@ namespace WindowsCcnaTester
                 #region リスト格納内容
 
                 //重複のある値はリストに格納しない
-                if (!qIpLst.Exists(list => Address.AddressToEquals(list, hoge)))
+                if (!qIpLst.Exists(item => Address.AddressToEquals(item, choice)))
                 {
                     //リスト格納
-                    qIpLst.Add(hoge);
+                    qIpLst.Add(choice);
 
                     //CheckListBoxリストに選択肢を投入
-                    chkLstAHQ3.Items.Add(strOption[chkLstAHQ3.Items.Count].ToString() + hoge.t1.ToString() + "." + hoge.t2 + "." + hoge.t3 + "." + hoge.t4);
+                    chkLstAHQ3.Items.Add(strOption[chkLstAHQ3.Items.Count].ToString() + choice.t1.ToString() + "." + choice.t2 + "." + choice.t3 + "." + choice.t4);
 
                     //リスト件数分が揃った場合、終了
                     if (qIpLst.Count == 5)

@@ -74,7 +74,7 @@ namespace WindowsCcnaTester
             targetBinary += obj.t3 == 0 ? "0".ToPadLeft(8, '0') : "1".ToPadLeft(8, '1');
             targetBinary += obj.t4 == 0 ? "0".ToPadLeft(8, '0') : "1".ToPadLeft(8, '1');
 
-            return targetBinary.Count(zero => zero.Equals('1'));
+            return targetBinary.Count(bit => bit.Equals('1'));
         }
 
         public static int GetFromSubnetMaskToCidr(Address obj)
@@ -85,7 +85,7 @@ namespace WindowsCcnaTester
             targetBinary += Convert.ToString(obj.t2, 2).ToPadLeft(8, '0');
             targetBinary += Convert.ToString(obj.t3, 2).ToPadLeft(8, '0');
             targetBinary += Convert.ToString(obj.t4, 2).ToPadLeft(8, '0');
-            return targetBinary.Count(zero => zero.Equals('1'));
+            return targetBinary.Count(bit => bit.Equals('1'));
         }
 
         public static int GetCalcHost(int zeroCidr)

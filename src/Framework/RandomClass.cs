@@ -7,7 +7,7 @@ namespace WindowsCcnaTester.Framework
 	/// </summary>
     class RandomClass
     {
-        private Random ram;
+        private Random random;
         private int seed = Environment.TickCount;
 
 		/// <summary>
@@ -15,29 +15,29 @@ namespace WindowsCcnaTester.Framework
 		/// </summary>
 		public RandomClass()
         {
-            ram = new Random(seed++);
+            random = new Random(seed++);
         }
 
 		/// <summary>
 		/// ランダムな値を取得します。
 		/// </summary>
-		/// <param name="i">最大値</param>
+		/// <param name="maxValue">最大値</param>
 		/// <returns>ランダム数値</returns>
-		public int GetRandomValue(int i)
+		public int GetRandomValue(int maxValue)
         {
-            return ram.Next(i);
+            return random.Next(maxValue);
         }
 
 		/// <summary>
 		/// ランダムな値を取得します。
 		/// </summary>
-		/// <param name="i">最小値</param>
-		/// <param name="j">最大値</param>
+		/// <param name="minValue">最小値</param>
+		/// <param name="maxValue">最大値</param>
 		/// <returns>ランダム数値</returns>
-		public int GetRandomValue(int i, int j)
+		public int GetRandomValue(int minValue, int maxValue)
         {
-            ram = new Random(seed++);
-            return ram.Next(i, j);
+            random = new Random(seed++);
+            return random.Next(minValue, maxValue);
         }
     }
 }
