@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
-using System.IO.Compression;
 using WindowsCcnaTester.Framework;
 using WindowsCcnaTester.Framework.Extensions;
 
@@ -719,7 +718,7 @@ namespace WindowsCcnaTester
             for (int i = 0; i < 5; ++i)
             {
                 //最大取得可能ホスト数までのランダム値を取得。ただしたまに最大ホスト数を考慮しない
-                var hostCount = rand.GetRandomValue(1, 3) == 1 ? rand.GetRandomValue(1, Convert.ToInt32(maximumGetHost)) : rand.GetRandomValue(1, Convert.ToInt32(Math.Pow(2, 4)));
+                var hostCount = rand.GetRandomValue(1, 3) == 1 ? rand.GetRandomValue(1, maximumGetHost) : rand.GetRandomValue(1, Convert.ToInt32(Math.Pow(2, 4)));
                 qHostLst.Add(hostCount);
             }
 
@@ -835,7 +834,7 @@ namespace WindowsCcnaTester
                     qIpLst.Add(choice);
 
                     //CheckListBoxリストに選択肢を投入
-                    chkLstAHQ3.Items.Add(strOption[chkLstAHQ3.Items.Count].ToString() + choice.t1.ToString() + "." + choice.t2 + "." + choice.t3 + "." + choice.t4);
+                    chkLstAHQ3.Items.Add(strOption[chkLstAHQ3.Items.Count] + choice.t1 + "." + choice.t2 + "." + choice.t3 + "." + choice.t4);
 
                     //リスト件数分が揃った場合、終了
                     if (qIpLst.Count == 5)

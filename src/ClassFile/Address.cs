@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using WindowsCcnaTester;
 using WindowsCcnaTester.Framework;
 using WindowsCcnaTester.Framework.Extensions;
 
@@ -36,7 +35,7 @@ namespace WindowsCcnaTester
         public static Address GetHostToSubnetMaskAddress(int mustHost)
         {
             int setVal = 2;
-            while (mustHost > Convert.ToInt32(Math.Pow((double)2, (double)setVal++) - 2))
+            while (mustHost > Convert.ToInt32(Math.Pow(2, setVal++) - 2))
             {
             }
 

@@ -1,5 +1,3 @@
-using WindowsCcnaTester.Framework;
-
 namespace WindowsCcnaTester.Framework.Extensions
 {
 	/// <summary>
@@ -23,7 +21,7 @@ namespace WindowsCcnaTester.Framework.Extensions
             }
             else
             {
-                return (target.ToString().PadLeft(length,paddingChar));
+                return target.PadLeft(length,paddingChar);
             }
             
         }
@@ -43,7 +41,7 @@ namespace WindowsCcnaTester.Framework.Extensions
             }
             else
             {
-                return (target.ToString().PadRight(length,paddingChar));
+                return target.PadRight(length,paddingChar);
             }
             
         }
