@@ -185,10 +185,10 @@ namespace WindowsCcnaTester
 
             //1～4のオクテット数を決定
             var randomNetwork = rand.GetRandomValue(0, 4);
-            addr.t1 = 255;                                       //１オクテット
-            addr.t2 = (1 == randomNetwork) ? maskOctets[rand.GetRandomValue(7)] : (1 > randomNetwork) ? 0 : 255; //２オクテット
-            addr.t3 = (2 == randomNetwork) ? maskOctets[rand.GetRandomValue(7)] : (2 > randomNetwork) ? 0 : 255; //３オクテット
-            addr.t4 = (3 == randomNetwork) ? maskOctets[rand.GetRandomValue(7)] : (3 > randomNetwork) ? 0 : 255; //４オクテット
+            addr.t1 = Const.BIT_MAX;                                       //１オクテット
+            addr.t2 = (1 == randomNetwork) ? maskOctets[rand.GetRandomValue(7)] : (1 > randomNetwork) ? 0 : Const.BIT_MAX; //２オクテット
+            addr.t3 = (2 == randomNetwork) ? maskOctets[rand.GetRandomValue(7)] : (2 > randomNetwork) ? 0 : Const.BIT_MAX; //３オクテット
+            addr.t4 = (3 == randomNetwork) ? maskOctets[rand.GetRandomValue(7)] : (3 > randomNetwork) ? 0 : Const.BIT_MAX; //４オクテット
 
             return addr;
         }
@@ -238,10 +238,10 @@ namespace WindowsCcnaTester
                 qAnswerBroadCast.zeroSubnetFlg = true;
             }
 
-            qAnswerWildCard.t1 = 255 - qSubnet.t1;
-            qAnswerWildCard.t2 = 255 - qSubnet.t2;
-            qAnswerWildCard.t3 = 255 - qSubnet.t3;
-            qAnswerWildCard.t4 = 255 - qSubnet.t4;
+            qAnswerWildCard.t1 = Const.BIT_MAX - qSubnet.t1;
+            qAnswerWildCard.t2 = Const.BIT_MAX - qSubnet.t2;
+            qAnswerWildCard.t3 = Const.BIT_MAX - qSubnet.t3;
+            qAnswerWildCard.t4 = Const.BIT_MAX - qSubnet.t4;
 
             //明示訪化設定時のみ、解答を表示
             if (!chkSetUp1.Checked)
@@ -374,20 +374,20 @@ namespace WindowsCcnaTester
             #region Ans
 
             //Networkビット部（255）を求める
-            subnetMask.t1 = 255;
-            subnetMask.t2 = qNetworkID.t2 == 0 ? Address.GetCalcSubnetMask(qSubnetValue) : 255;
-            subnetMask.t3 = qNetworkID.t3 == 0 ? subnetMask.t2 == 255 ? Address.GetCalcSubnetMask(qSubnetValue) : 0 : qNetworkID.t2 != 255 ? 255 : 0;
-            subnetMask.t4 = qNetworkID.t4 == 0 ? subnetMask.t3 == 255 ? Address.GetCalcSubnetMask(qSubnetValue) : 0 : qNetworkID.t3 != 255 ? 255 : 0;
+            subnetMask.t1 = Const.BIT_MAX;
+            subnetMask.t2 = qNetworkID.t2 == 0 ? Address.GetCalcSubnetMask(qSubnetValue) : Const.BIT_MAX;
+            subnetMask.t3 = qNetworkID.t3 == 0 ? subnetMask.t2 == Const.BIT_MAX ? Address.GetCalcSubnetMask(qSubnetValue) : 0 : qNetworkID.t2 != Const.BIT_MAX ? Const.BIT_MAX : 0;
+            subnetMask.t4 = qNetworkID.t4 == 0 ? subnetMask.t3 == Const.BIT_MAX ? Address.GetCalcSubnetMask(qSubnetValue) : 0 : qNetworkID.t3 != Const.BIT_MAX ? Const.BIT_MAX : 0;
 
 
             //サブネットマスクからCIDRを求める
             cidr = Address.GetFromSubnetMaskToCidr(subnetMask);
             //ホスト数を求める
-            var hostNumValue = Address.GetCalcHost(32 - cidr);
+            var hostNumValue = Address.GetCalcHost(Const.CIDR_MAX - cidr);
             //サブネット1の最初のホストを算出
             var fHChkFlg = false;                                   //ホスト部分が0でなく計算結果を継続させるためのFlg
             firstHost.t1 = qNetworkID.t1;
-            if (subnetMask.t2 != 255)
+            if (subnetMask.t2 != Const.BIT_MAX)
             {//2オクテットがネットワーク部で無い場合
                 firstHost.t2 = Address.GetSubnetNHost(subnetMask.t2, 1, true);
                 fHChkFlg = true;
@@ -397,7 +397,7 @@ namespace WindowsCcnaTester
                 firstHost.t2 = qNetworkID.t2;
             }
 
-            if (subnetMask.t3 != 255)
+            if (subnetMask.t3 != Const.BIT_MAX)
             {//3オクテットがネットワーク部で無い場合
 
                 if (fHChkFlg)
@@ -415,7 +415,7 @@ namespace WindowsCcnaTester
                 firstHost.t3 = qNetworkID.t3;
             }
 
-            if (subnetMask.t4 != 255)
+            if (subnetMask.t4 != Const.BIT_MAX)
             {//4オクテットがネットワーク部で無い場合
 
                 if (fHChkFlg)
@@ -435,7 +435,7 @@ namespace WindowsCcnaTester
             //サブネット1の最後のホストを算出
             var lHChkFlg = false;                                   //ホスト部分が全て1でなく計算結果を継続させるためのFlg
             lastHost.t1 = qNetworkID.t1;
-            if (subnetMask.t2 != 255)
+            if (subnetMask.t2 != Const.BIT_MAX)
             {
                 lastHost.t2 = Address.GetSubnetNHost(subnetMask.t2, 1, false);
                 lHChkFlg = true;
@@ -445,11 +445,11 @@ namespace WindowsCcnaTester
                 lastHost.t2 = qNetworkID.t2;
             }
 
-            if (subnetMask.t3 != 255)
+            if (subnetMask.t3 != Const.BIT_MAX)
             {
                 if (lHChkFlg)
                 {
-                    lastHost.t3 = 255;
+                    lastHost.t3 = Const.BIT_MAX;
                 }
                 else
                 {
@@ -462,7 +462,7 @@ namespace WindowsCcnaTester
                 lastHost.t3 = qNetworkID.t3;
             }
 
-            if (subnetMask.t4 != 255)
+            if (subnetMask.t4 != Const.BIT_MAX)
             {
                 if (lHChkFlg)
                 {
@@ -750,9 +750,9 @@ namespace WindowsCcnaTester
                     choice = new Address()
                                   {
                                       t1 = qNetworkID.t1,
-                                      t2 = Address.GetCalcNetWork(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
-                                      t3 = Address.GetCalcNetWork(qNetworkID.t3 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t3, subnetMaskAddress.t3),
-                                      t4 = Address.GetCalcNetWork(qNetworkID.t4 == 0 ? rand.GetRandomValue(1,255): qNetworkID.t4, subnetMaskAddress.t4),
+                                      t2 = Address.GetCalcNetWork(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t2, subnetMaskAddress.t2),
+                                      t3 = Address.GetCalcNetWork(qNetworkID.t3 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t3, subnetMaskAddress.t3),
+                                      t4 = Address.GetCalcNetWork(qNetworkID.t4 == 0 ? rand.GetRandomValue(1,Const.BIT_MAX): qNetworkID.t4, subnetMaskAddress.t4),
                                       anserFlg = false
                                   };
                 }
@@ -762,9 +762,9 @@ namespace WindowsCcnaTester
                     choice = new Address()
                                    {
                                        t1 = qNetworkID.t1,
-                                       t2 = Address.GetCalcBroadCast(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
-                                       t3 = Address.GetCalcBroadCast(qNetworkID.t3 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t3, subnetMaskAddress.t3),
-                                       t4 = Address.GetCalcBroadCast(qNetworkID.t4 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t4, subnetMaskAddress.t4),
+                                       t2 = Address.GetCalcBroadCast(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t2, subnetMaskAddress.t2),
+                                       t3 = Address.GetCalcBroadCast(qNetworkID.t3 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t3, subnetMaskAddress.t3),
+                                       t4 = Address.GetCalcBroadCast(qNetworkID.t4 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t4, subnetMaskAddress.t4),
                                        anserFlg = false
                                    };
                 }
@@ -774,9 +774,9 @@ namespace WindowsCcnaTester
                     choice = new Address()
                                    {
                                        t1 = qNetworkID.t1,
-                                       t2 = Address.GetCalcNetWork(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
-                                       t3 = rand.GetRandomValue(1, 255),
-                                       t4 = Address.GetCalcNetWork(qNetworkID.t4 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t4, subnetMaskAddress.t4),
+                                       t2 = Address.GetCalcNetWork(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t2, subnetMaskAddress.t2),
+                                       t3 = rand.GetRandomValue(1, Const.BIT_MAX),
+                                       t4 = Address.GetCalcNetWork(qNetworkID.t4 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t4, subnetMaskAddress.t4),
                                        anserFlg = true
                                    };
                 }
@@ -786,9 +786,9 @@ namespace WindowsCcnaTester
                     choice = new Address()
                                    {
                                        t1 = qNetworkID.t1,
-                                       t2 = Address.GetCalcBroadCast(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
-                                       t3 = rand.GetRandomValue(1, 255),
-                                       t4 = Address.GetCalcBroadCast(qNetworkID.t4 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t4, subnetMaskAddress.t4),
+                                       t2 = Address.GetCalcBroadCast(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t2, subnetMaskAddress.t2),
+                                       t3 = rand.GetRandomValue(1, Const.BIT_MAX),
+                                       t4 = Address.GetCalcBroadCast(qNetworkID.t4 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t4, subnetMaskAddress.t4),
                                        anserFlg = true
                                    };
                 }
@@ -798,9 +798,9 @@ namespace WindowsCcnaTester
                     choice = new Address()
                                    {
                                        t1 = qNetworkID.t1,
-                                       t2 = Address.GetCalcZeroSubnetHost(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
-                                       t3 = Address.GetCalcZeroSubnetHost(qNetworkID.t3 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t3, subnetMaskAddress.t3),
-                                       t4 = Address.GetCalcZeroSubnetHost(qNetworkID.t4 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t4, subnetMaskAddress.t4),
+                                       t2 = Address.GetCalcZeroSubnetHost(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t2, subnetMaskAddress.t2),
+                                       t3 = Address.GetCalcZeroSubnetHost(qNetworkID.t3 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t3, subnetMaskAddress.t3),
+                                       t4 = Address.GetCalcZeroSubnetHost(qNetworkID.t4 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t4, subnetMaskAddress.t4),
                                        anserFlg = false
                                    };
                 }
@@ -810,9 +810,9 @@ namespace WindowsCcnaTester
                     choice = new Address()
                                    {
                                        t1 = qNetworkID.t1,
-                                       t2 = Address.GetCalcRandomHost(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t2, subnetMaskAddress.t2),
-                                       t3 = Address.GetCalcRandomHost(qNetworkID.t3 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t3, subnetMaskAddress.t3),
-                                       t4 = Address.GetCalcRandomHost(qNetworkID.t4 == 0 ? rand.GetRandomValue(1, 255) : qNetworkID.t4, subnetMaskAddress.t4),
+                                       t2 = Address.GetCalcRandomHost(qNetworkID.t2 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t2, subnetMaskAddress.t2),
+                                       t3 = Address.GetCalcRandomHost(qNetworkID.t3 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t3, subnetMaskAddress.t3),
+                                       t4 = Address.GetCalcRandomHost(qNetworkID.t4 == 0 ? rand.GetRandomValue(1, Const.BIT_MAX) : qNetworkID.t4, subnetMaskAddress.t4),
                                        anserFlg = true
                                    };
 

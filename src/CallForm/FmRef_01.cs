@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using WindowsCcnaTester;
+using WindowsCcnaTester.Framework;
 
 namespace SubnetTraining.CallForm
 {
@@ -25,7 +26,7 @@ namespace SubnetTraining.CallForm
             for (int cidr = 8; cidr <= 30; cidr++)
             {
                 //ホスト数を算出
-                var host = Address.GetCalcHost(32 - cidr);
+                var host = Address.GetCalcHost(Const.CIDR_MAX - cidr);
                 //ホスト数からサブネットマスクを算出
                 var mask = Address.GetHostToSubnetMaskAddress(host);
                 lvRef.Items.Add(new ListViewItem(new string[] { "/" + cidr, mask.t1 + "." + mask.t2 + "." + mask.t3 + "." + mask.t4, host.ToString() }));

@@ -39,8 +39,8 @@ namespace WindowsCcnaTester
             {
             }
 
-            int subnet = (32 - setVal) + 1;
-            string anser = "1".ToPadLeft(subnet, '1') + "0".ToPadLeft(32 - subnet, '0');
+            int subnet = (Const.CIDR_MAX - setVal) + 1;
+            string anser = "1".ToPadLeft(subnet, '1') + "0".ToPadLeft(Const.CIDR_MAX - subnet, '0');
 
             return new Address
             {
@@ -129,7 +129,7 @@ namespace WindowsCcnaTester
 
         public static int GetCalcNetWork(int target, int subnet)
         {
-            if (255 == subnet)
+            if (Const.BIT_MAX == subnet)
             {
                 return target;
             }
@@ -151,21 +151,21 @@ namespace WindowsCcnaTester
 
         public static int GetCalcBroadCast(int target, int subnet)
         {
-            if (255 == subnet)
+            if (Const.BIT_MAX == subnet)
             {
                 return target;
             }
 
             if (subnet == 0)
             {
-                return 255;
+                return Const.BIT_MAX;
             }
 
             int setVal = 256 - subnet;
 
             if(setVal > target)
             {
-                return 255 - subnet;
+                return Const.BIT_MAX - subnet;
             }
 
             return (((target / setVal) * setVal) + setVal) - 1;
@@ -174,14 +174,14 @@ namespace WindowsCcnaTester
         public static int GetCalcZeroSubnetHost(int target, int subnet)
         {
             RandomClass random = new RandomClass();
-            if (255 == subnet)
+            if (Const.BIT_MAX == subnet)
             {
                 return target;
             }
 
             if (subnet == 0)
             {
-                return random.GetRandomValue(1, 255);
+                return random.GetRandomValue(1, Const.BIT_MAX);
             }
 
             int setVal = 256 - subnet;
@@ -197,14 +197,14 @@ namespace WindowsCcnaTester
         public static int GetCalcRandomHost(int target,int subnet)
         {
             RandomClass random = new RandomClass();
-            if (255 == subnet)
+            if (Const.BIT_MAX == subnet)
             {
                 return target;
             }
 
             if(subnet == 0)
             {
-                return random.GetRandomValue(1, 255);
+                return random.GetRandomValue(1, Const.BIT_MAX);
             }
 
             int setVal = 256 - subnet;
@@ -226,7 +226,7 @@ namespace WindowsCcnaTester
         {
             int val = 0;
 
-            if (targetSub.t2 != 255 && targetSub.t2 != 0)
+            if (targetSub.t2 != Const.BIT_MAX && targetSub.t2 != 0)
             {
                 val = 256 - targetSub.t2;
                 if (val > targetIp.t2)
@@ -234,7 +234,7 @@ namespace WindowsCcnaTester
                     return true;
                 }
             }
-            if (targetSub.t3 != 255 && targetSub.t3 != 0)
+            if (targetSub.t3 != Const.BIT_MAX && targetSub.t3 != 0)
             {
                 val = 256 - targetSub.t3;
                 if (val > targetIp.t3)
@@ -242,7 +242,7 @@ namespace WindowsCcnaTester
                     return true;
                 }
             }
-            if (targetSub.t4 != 255 && targetSub.t4 != 0)
+            if (targetSub.t4 != Const.BIT_MAX && targetSub.t4 != 0)
             {
                 val = 256 - targetSub.t4;
                 if (val > targetIp.t4)
