@@ -303,8 +303,7 @@ namespace WindowsCcnaTester
         /// </summary>
         private void SetQuestToMainQ1()
         {
-            lblQuestion1.Text = "Q.次のホストが属するネットワークアドレス、ブロードキャストアドレス、ワイルド\r\n　カードマスクを答えて下さい。\r\n" +
-                                "  ※ここでは、答えがゼロサブネットとなる場合はネットワークアドレス、ブロード\r\n  　キャストアドレスは[0.0.0.0]とすることを正解とする。";
+            lblQuestion1.Text = QuestConst.Q_001;
             qSubnet = RandomSubnetToList();     //サブネットマスク
             qIp = RandomIpToList();             //IPアドレス
             lblIpAddressQ1.Text = qIp.t1 + "." + qIp.t2 + "." + qIp.t3 + "." + qIp.t4;
@@ -551,8 +550,7 @@ namespace WindowsCcnaTester
         /// </summary>
         private void SetQuestToMainQ2()
         {
-            lblQuestion2.Text = "Q.次のネットワークIDから最低サブネット数を確保出来るサブネットマスクで、サブ\r\n  ネット1のレンジ（最初のホストアドレスから最後のホストアドレス）、サブネット\r\n  あたりの最多ホスト数を答えて下さい。\r\n" +
-                                    "  ※ホスト数は出来るだけ多く確保すること。";
+            lblQuestion2.Text = QuestConst.Q_002;
             qNetworkID = RandomNetworkIdToList();
             RandomClass rand = new RandomClass();
             if (qNetworkID.t3 == 0 && qNetworkID.t2 != 0)
@@ -696,7 +694,7 @@ namespace WindowsCcnaTester
             //新規で取得したサブネットID内のホスト数算出の為、CIDR値を取得し、算出処理を行う
             var cidr = Address.GetFromNetworkIDToCidr(qNetworkID);
             //問題設問取得
-            lblQuestion3.Text = string.Format("Q.次の「{0}」のネットワークをサブネッティングする。各セグメントでは、\r\n  ホスト数は下図にある台数を必要とする、また今後のネットワーク増設を考え最大\r\n  限のセグメントを作成できるサブネッティングにする。この要件を満たすサブネッ\r\n  トマスクを答えて下さい。また、ホストとして割り当てる事の出来る、アドレスを\r\n  選択肢から全て選択して下さい。\r\n  ※ゼロサブネットとなるホストは使用できないものとする。", qNetworkID.t1 + "." + qNetworkID.t2 + "." + qNetworkID.t3 + "." + qNetworkID.t4 + "/" + cidr);
+            lblQuestion3.Text = string.Format(QuestConst.Q_003, qNetworkID.t1 + "." + qNetworkID.t2 + "." + qNetworkID.t3 + "." + qNetworkID.t4 + "/" + cidr);
 
             //最大取得可能ホスト数の算出
             var maximumGetHost = 0;
