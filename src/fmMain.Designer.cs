@@ -1162,7 +1162,7 @@ namespace WindowsCcnaTester {
         }
         #endregion
 
-        private System.ComponentModel.IContainer components;
+        private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.TabPage tp1;
         private System.Windows.Forms.TabPage tp2;
